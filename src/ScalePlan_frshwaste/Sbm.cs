@@ -7,7 +7,6 @@ using System.Web.UI.HtmlControls;
 
 namespace sbm
 {
-    #region FWtagets
     public class dataentrysclplanfrshwaste_master_pc : System.Web.UI.Page
     {
         protected HtmlGenericControl Li4;
@@ -26,5 +25,4 @@ namespace sbm
         protected Panel checkBoxPanel;
         protected CheckBoxList chkwardsassigned;
     }
-    #endregion
 }
